@@ -1,0 +1,10 @@
+namespace AutoCAD
+{
+    public enum AcExtendOption
+    {
+        acExtendNone,
+        acExtendThisEntity,
+        acExtendOtherEntity,
+        acExtendBoth
+    }
+}
