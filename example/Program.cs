@@ -25,8 +25,7 @@ class Program
         surface.GetBoundingBox(out var min, out var max);
         Console.WriteLine($"surface moved to ({string.Join(", ", (double[])min)}) - ({string.Join(", ", (double[])max)})");
 
-        var face = drawing.AddSubEntity(typeof(AcadSubEntSolidFaceClass));
-        face.OnModified();
+        drawing.AddSubEntity(typeof(AcadSubEntSolidFaceClass)).OnModified();
         Console.WriteLine($"drawing was told of: {string.Join(", ", drawing.Modified.Select(subEntity => subEntity.GetType().Name))}");
     }
 }
